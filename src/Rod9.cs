@@ -36,6 +36,7 @@ namespace Abacus {
 			beadsToMove = new ArrayList();
 			timer = new System.Timers.Timer(11);
 			timer.Elapsed += new ElapsedEventHandler(tick);
+			timer.SynchronizingObject = this;
 
 			heavenBeamPosition = beam.Top;
 			earthBeamPosition = beam.Bottom;
@@ -55,7 +56,7 @@ namespace Abacus {
 		}
 
 		/// <summary>
-		/// Runs on a timer thread every 11 ms and moves each queued bead one step until its Top
+		/// Runs on the control's thread every 11 ms and moves each queued bead one step until its Top
 		/// equals its final position.
 		/// </summary>
 		private void tick (object source, ElapsedEventArgs e) {
@@ -98,8 +99,8 @@ namespace Abacus {
 			timer.Start();
 
 			displayValue.Text = value.ToString();
-			// Throws if no listener is attached.
-			OnValueChanged(this, order, value);
+			if (OnValueChanged != null)
+				OnValueChanged(this, order, value);
 		}
 		
 		private void moveBeads (Bead[] beads, int newValue) {
@@ -152,7 +153,8 @@ namespace Abacus {
 			
 			timer.Start();
 			displayValue.Text = value.ToString();
-			OnValueChanged(this, order, value);
+			if (OnValueChanged != null)
+				OnValueChanged(this, order, value);
 		}
 
 		private void bead_BeadClicked(object sender, System.EventArgs e) {
