@@ -8,6 +8,8 @@ namespace Abacus {
 	using Xunit;
 
 	public class Rod9Tests {
+		static string[] names = { "beadHeaven5", "beadEarth1", "beadEarth2", "beadEarth3", "beadEarth4" };
+
 		static Bead bead (Rod9 rod, string name) {
 			return (Bead)rod.Controls[name];
 		}
@@ -18,7 +20,7 @@ namespace Abacus {
 
 		static string counted (Rod9 rod) {
 			string s = "";
-			foreach (string name in new string[] { "beadHeaven5", "beadEarth1", "beadEarth2", "beadEarth3", "beadEarth4" })
+			foreach (string name in names)
 				s += bead(rod, name).counted ? "1" : "0";
 			return s;
 		}
@@ -76,7 +78,6 @@ namespace Abacus {
 					Application.DoEvents();
 					Thread.Sleep(5);
 				}
-				string[] names = { "beadHeaven5", "beadEarth1", "beadEarth2", "beadEarth3", "beadEarth4" };
 				for (int i = 0; i < names.Length; i++) {
 					Assert.Equal(places[value][i], bead(rod, names[i]).Top);
 					Assert.Equal(22, bead(rod, names[i]).Height);
