@@ -83,10 +83,10 @@ namespace Abacus {
 			// removes it once it is already at its final position.
 			if (newValue >= 5) {
 				beadsToMove.Add(heavenBeads[0]);
-				((Bead)heavenBeads[0]).counted = true;
+				heavenBeads[0].counted = true;
 			} else {
 				beadsToMove.Add(heavenBeads[0]);
-				((Bead)heavenBeads[0]).counted = false;
+				heavenBeads[0].counted = false;
 			}
 			
 			// After the heaven bead takes its share, only the remainder goes to the earth beads.
