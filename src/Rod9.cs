@@ -141,7 +141,7 @@ namespace Abacus {
 						beadsToMove.Add(bead);
 					}
 				}
-			} else if (selectedBead.counted) {
+			} else {
 				foreach (Bead bead in beadsArr) {
 					if (bead.order >= selectedBead.order && bead.counted) {
 						bead.counted = false;
