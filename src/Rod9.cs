@@ -3,7 +3,6 @@ namespace Abacus {
 	using System.Collections;
 	using System.ComponentModel;
 	using System.Windows.Forms;
-	using System.Timers;
 
 	public partial class Rod9 : System.Windows.Forms.UserControl {
 		public int value = 0;
@@ -13,7 +12,7 @@ namespace Abacus {
 		private Bead[] heavenBeads;
 		private Bead[] earthBeads;
 		private ArrayList beadsToMove;
-		private System.Timers.Timer timer;
+		private System.Windows.Forms.Timer timer;
 
 		private System.ComponentModel.Container components = null;
 		
@@ -25,6 +24,8 @@ namespace Abacus {
 		protected override void Dispose( bool disposing ) {
 			if( disposing && components != null )
 				components.Dispose();
+			if( disposing )
+				timer.Dispose();
 			
 			base.Dispose( disposing );
 		}
@@ -34,9 +35,9 @@ namespace Abacus {
 		private void init ()
 		{
 			beadsToMove = new ArrayList();
-			timer = new System.Timers.Timer(11);
-			timer.Elapsed += new ElapsedEventHandler(tick);
-			timer.SynchronizingObject = this;
+			timer = new System.Windows.Forms.Timer();
+			timer.Interval = 11;
+			timer.Tick += new EventHandler(tick);
 
 			heavenBeamPosition = beam.Top;
 			earthBeamPosition = beam.Bottom;
@@ -59,7 +60,7 @@ namespace Abacus {
 		/// Runs on the control's thread every 11 ms and moves each queued bead one step until its Top
 		/// equals its final position.
 		/// </summary>
-		private void tick (object source, ElapsedEventArgs e) {
+		private void tick (object source, EventArgs e) {
 			foreach (Bead bead in beadsToMove.ToArray()) {
 				if (bead.Top == bead.getFinalPosition()) { // finished moving
 					beadsToMove.Remove(bead);

@@ -67,6 +67,11 @@ namespace Abacus {
 			Rod9 rod = new Rod9();
 			Form form = new Form();
 			form.Controls.Add(rod);
+			List<int> threads = new List<int>();
+			foreach (string name in names)
+				bead(rod, name).LocationChanged += delegate { threads.Add(Thread.CurrentThread.ManagedThreadId); };
+			rod.setValue(5); // before the rod has a window, as a host sets its rods up
+			Thread.Sleep(100);
 			form.Show();
 			Dictionary<int, int[]> places = new Dictionary<int, int[]> { // heaven, earth 1-4
 				{ 7, new[] { 48, 80, 102, 146, 168 } }, { 2, new[] { 26, 80, 102, 146, 168 } },
@@ -83,6 +88,7 @@ namespace Abacus {
 					Assert.Equal(22, bead(rod, names[i]).Height);
 				}
 			}
+			Assert.All(threads, id => Assert.Equal(Thread.CurrentThread.ManagedThreadId, id)); // beads move on the rod's thread
 			form.Close();
 		}
 	}
